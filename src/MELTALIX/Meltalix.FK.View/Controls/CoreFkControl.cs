@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+namespace Meltalix.FK.View.Controls;
+
+public class CoreFkControl : UserControl
+{
+}
