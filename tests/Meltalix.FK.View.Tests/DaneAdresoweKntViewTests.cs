@@ -74,7 +74,7 @@ public class DaneAdresoweKntViewTests
   }
 
   [Fact]
-  public void SetFromViewWypelniaAdresIZostawiaResztę()
+  public void SetFromViewWypelniaAdresIZostawiaReszte()
   {
     var view = new DaneAdresoweKntView();
     view.SetDefault(Zapisany);
